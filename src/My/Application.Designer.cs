@@ -1,5 +1,31 @@
 namespace WindowsApplication1.My
 {
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.CodeDom.Compiler.GeneratedCode("MyTemplate", "8.0.0.0")]
+    internal class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase
+    {
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public MyApplication() : base(global::Microsoft.VisualBasic.ApplicationServices.AuthenticationMode.Windows)
+        {
+            IsSingleInstance = false;
+            EnableVisualStyles = true;
+            ShutdownStyle = global::Microsoft.VisualBasic.ApplicationServices.ShutdownMode.AfterMainFormCloses;
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        protected override void OnCreateMainForm()
+        {
+            MainForm = MyProject.Forms.Form1;
+        }
+
+        [global::System.STAThread()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        internal static void Main(string[] args)
+        {
+            MyProject.Application.Run(args);
+        }
+    }
+
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [global::System.CodeDom.Compiler.GeneratedCode("MyTemplate", "8.0.0.0")]
     internal class MyComputer : global::Microsoft.VisualBasic.Devices.Computer
