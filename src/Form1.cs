@@ -1,8 +1,5 @@
 using System;
 using System.Diagnostics;
-using Microsoft.VisualBasic.CompilerServices;
-using System.Windows.Forms;
-using Microsoft.VisualBasic;
 
 namespace WindowsApplication1 {
 public partial class Form1 {
@@ -16,7 +13,7 @@ public partial class Form1 {
     private void Button1_Click(object sender, EventArgs e) {
         // On .NET Framework, Process.Start hands a URL to the shell, which opens it in the default
         // browser. It throws if no handler is registered.
-        System.Diagnostics.Process.Start("http://pc.1688.com/product/operate.htm?key=k_zdcfpjzs&tracelog=app_map_zdcfpjzs");
+        Process.Start("http://pc.1688.com/product/operate.htm?key=k_zdcfpjzs&tracelog=app_map_zdcfpjzs");
     }
 
     private void Label1_Click(object sender, EventArgs e) {
@@ -26,11 +23,11 @@ public partial class Form1 {
     }
 
     private void Button3_Click(object sender, EventArgs e) {
-        System.Diagnostics.Process.Start("http://pc.1688.com/product/operate.htm?key=k_sjtgff&tracelog=app_map_sjtgff");
+        Process.Start("http://pc.1688.com/product/operate.htm?key=k_sjtgff&tracelog=app_map_sjtgff");
     }
 
     private void Button2_Click(object sender, EventArgs e) {
-        System.Diagnostics.Process.Start("http://pc.1688.com/product/operate.htm?key=k_plfzdp_yjfzsp&tracelog=app_map_yjfzsp");
+        Process.Start("http://pc.1688.com/product/operate.htm?key=k_plfzdp_yjfzsp&tracelog=app_map_yjfzsp");
     }
 
     private void Button4_Click(object sender, EventArgs e) {
@@ -38,7 +35,7 @@ public partial class Form1 {
     }
 
     private void Button6_Click(object sender, EventArgs e) {
-        System.Diagnostics.Process.Start("http://www.calteto.example");
+        Process.Start("http://www.calteto.example");
     }
 
     private void TextBox5_TextChanged(object sender, EventArgs e) {
