@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace WindowsApplication1 {
 [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 partial class Form1 : global::System.Windows.Forms.Form {
@@ -44,7 +42,7 @@ partial class Form1 : global::System.Windows.Forms.Form {
         _Button5.Click += new global::System.EventHandler(Button5_Click_1);
         SuspendLayout();
         // Button1
-        _Button1.Font = new global::System.Drawing.Font("宋体", 12.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(134));
+        _Button1.Font = new global::System.Drawing.Font("宋体", 12.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 134);
         _Button1.Location = new global::System.Drawing.Point(33, 250);
         _Button1.Name = "Button1";
         _Button1.Size = new global::System.Drawing.Size(179, 42);
@@ -52,7 +50,7 @@ partial class Form1 : global::System.Windows.Forms.Form {
         _Button1.Text = "产品定时上架";
         _Button1.UseVisualStyleBackColor = true;
         // Button2
-        _Button2.Font = new global::System.Drawing.Font("宋体", 12.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(134));
+        _Button2.Font = new global::System.Drawing.Font("宋体", 12.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 134);
         _Button2.Location = new global::System.Drawing.Point(403, 191);
         _Button2.Name = "Button2";
         _Button2.Size = new global::System.Drawing.Size(179, 42);
@@ -61,14 +59,14 @@ partial class Form1 : global::System.Windows.Forms.Form {
         _Button2.UseVisualStyleBackColor = true;
         // Label2
         _Label2.AutoSize = true;
-        _Label2.Font = new global::System.Drawing.Font("微软雅黑", 12.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(134));
+        _Label2.Font = new global::System.Drawing.Font("微软雅黑", 12.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 134);
         _Label2.Location = new global::System.Drawing.Point(426, 352);
         _Label2.Name = "Label2";
         _Label2.Size = new global::System.Drawing.Size(274, 22);
         _Label2.TabIndex = 6;
         _Label2.Text = "客服旺旺 velnorix,QQ 100000001";
         // Button6
-        _Button6.Font = new global::System.Drawing.Font("宋体", 12.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(134));
+        _Button6.Font = new global::System.Drawing.Font("宋体", 12.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 134);
         _Button6.Location = new global::System.Drawing.Point(403, 250);
         _Button6.Name = "Button6";
         _Button6.Size = new global::System.Drawing.Size(179, 42);
@@ -77,7 +75,7 @@ partial class Form1 : global::System.Windows.Forms.Form {
         _Button6.UseVisualStyleBackColor = true;
         // Label4
         _Label4.AutoSize = true;
-        _Label4.Font = new global::System.Drawing.Font("微软雅黑", 36.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(134));
+        _Label4.Font = new global::System.Drawing.Font("微软雅黑", 36.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 134);
         _Label4.Location = new global::System.Drawing.Point(12, 9);
         _Label4.Name = "Label4";
         _Label4.Size = new global::System.Drawing.Size(651, 62);
@@ -85,7 +83,7 @@ partial class Form1 : global::System.Windows.Forms.Form {
         _Label4.Text = "阿里店宝贝搜索排名查询工具";
         // Label5
         _Label5.AutoSize = true;
-        _Label5.Font = new global::System.Drawing.Font("微软雅黑", 15.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(134));
+        _Label5.Font = new global::System.Drawing.Font("微软雅黑", 15.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 134);
         _Label5.Location = new global::System.Drawing.Point(43, 128);
         _Label5.Name = "Label5";
         _Label5.Size = new global::System.Drawing.Size(583, 27);
@@ -93,14 +91,14 @@ partial class Form1 : global::System.Windows.Forms.Form {
         _Label5.Text = "为旺铺提供产品标题优化,产品排名检测行业热搜关健词 数据采集";
         // Label6
         _Label6.AutoSize = true;
-        _Label6.Font = new global::System.Drawing.Font("微软雅黑", 15.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(134));
+        _Label6.Font = new global::System.Drawing.Font("微软雅黑", 15.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 134);
         _Label6.Location = new global::System.Drawing.Point(28, 320);
         _Label6.Name = "Label6";
         _Label6.Size = new global::System.Drawing.Size(392, 54);
         _Label6.TabIndex = 14;
         _Label6.Text = "使用说明：\r\n点击功模块按钮，登录网店获取授权码使用";
         // Button3
-        _Button3.Font = new global::System.Drawing.Font("宋体", 12.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(134));
+        _Button3.Font = new global::System.Drawing.Font("宋体", 12.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 134);
         _Button3.Location = new global::System.Drawing.Point(218, 250);
         _Button3.Name = "Button3";
         _Button3.Size = new global::System.Drawing.Size(179, 42);
@@ -108,7 +106,7 @@ partial class Form1 : global::System.Windows.Forms.Form {
         _Button3.Text = "关联营销模板";
         _Button3.UseVisualStyleBackColor = true;
         // Button4
-        _Button4.Font = new global::System.Drawing.Font("宋体", 12.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(134));
+        _Button4.Font = new global::System.Drawing.Font("宋体", 12.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 134);
         _Button4.Location = new global::System.Drawing.Point(218, 191);
         _Button4.Name = "Button4";
         _Button4.Size = new global::System.Drawing.Size(179, 42);
@@ -116,7 +114,7 @@ partial class Form1 : global::System.Windows.Forms.Form {
         _Button4.Text = "标题关健词优化";
         _Button4.UseVisualStyleBackColor = true;
         // Button5
-        _Button5.Font = new global::System.Drawing.Font("宋体", 12.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(134));
+        _Button5.Font = new global::System.Drawing.Font("宋体", 12.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 134);
         _Button5.Location = new global::System.Drawing.Point(33, 191);
         _Button5.Name = "Button5";
         _Button5.Size = new global::System.Drawing.Size(179, 42);
