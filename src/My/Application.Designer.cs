@@ -145,7 +145,7 @@ namespace WindowsApplication1.My
                 {
                     if (MyForms.m_FormBeingCreated != null)
                     {
-                        if (MyForms.m_FormBeingCreated.ContainsKey(typeof(T)) == true)
+                        if (MyForms.m_FormBeingCreated.ContainsKey(typeof(T)))
                         {
                             throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_RecursiveFormCreate"));
                         }
@@ -187,7 +187,7 @@ namespace WindowsApplication1.My
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o)
             {
-                return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -216,7 +216,7 @@ namespace WindowsApplication1.My
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o)
             {
-                return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
 
 
